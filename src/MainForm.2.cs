@@ -1150,9 +1150,9 @@ namespace DM550_NOLCD
         {
             int chno = ListFMCHno - 1;
 
-            // Formatted with two integer digits and two decimal places, e.g. 9.5 is shown as
-            // "09.50".
-            listFM.Items[chno].SubItems[3].Text = numSWFreq.Value.ToString("00.00");
+            // Formatted with two integer digits and three decimal places, as DataToPanel shows SW,
+            // e.g. 9.505 is shown as "09.505".
+            listFM.Items[chno].SubItems[3].Text = numSWFreq.Value.ToString("00.000");
         }
 
         void numFM3_ValueChanged(object sender, EventArgs e)

@@ -76,9 +76,15 @@ namespace DM550_NOLCD
         }
 
         #region 列表行号(从1开始)
+        /// <summary>
+        /// The selected row; while a new selection replaces the old one the list has none for a
+        /// moment, and the row selected last (kept in Tag) stands.
+        /// </summary>
         static int SelectedNo(ListView list)
         {
-            return list.SelectedIndices.Count > 0 ? list.SelectedIndices[0] + 1 : 0;
+            if (list.SelectedIndices.Count > 0)
+                list.Tag = list.SelectedIndices[0];
+            return list.Tag == null ? 0 : (int)list.Tag + 1;
         }
 
         static int TopNo(ListView list)

@@ -465,9 +465,9 @@ namespace DM550_NOLCD
         /// <param name="channo">通道号</param>
         public void ClearCHRow(int channo)
         {
-            // Columns 0 and 1 are kept, which leaves the row number in place; column 16 (AM/FM) is
-            // also not cleared.
-            for (int i = 2; i < 16; i++)
+            // Columns 0 and 1 are kept, which leaves the row number in place; columns 2 to 16 are
+            // cleared.
+            for (int i = 2; i < 17; i++)
                 listChannel.Items[channo].SubItems[i].Text = "";
         }
 
