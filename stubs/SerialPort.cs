@@ -34,11 +34,14 @@ namespace DM550_NOLCD
         [DllImport("libc", SetLastError = true)]
         static extern IntPtr write(int fd, byte[] buffer, IntPtr count);
         [DllImport("libc", SetLastError = true)]
+        static extern int tcflush(int fd, int queue);
+        [DllImport("libc", SetLastError = true)]
         static extern int poll([In, Out] PollFd[] fds, uint count, int timeout);
 
         const int O_RDWR = 2;
         const int O_NOCTTY = 0x100;
         const short POLLIN = 1;
+        const int TCIFLUSH = 0;
 
         // The event argument's constructor is internal to System.dll.
         static readonly SerialDataReceivedEventArgs charsReceived = (SerialDataReceivedEventArgs)Activator.CreateInstance(
@@ -80,8 +83,8 @@ namespace DM550_NOLCD
             int fd = open(PortName, O_RDWR | O_NOCTTY);
             if (fd < 0)
                 throw new IOException("The port '" + PortName + "' does not exist.");
-            DiscardInBuffer();
             session = new Session { fd = fd };
+            DiscardInBuffer();
             Thread reader = new Thread(Listen);
             reader.IsBackground = true;
             reader.Start(session);
@@ -128,10 +131,16 @@ namespace DM550_NOLCD
             }
         }
 
+        /// <summary>Drops what was received, here and in the driver.</summary>
         public void DiscardInBuffer()
         {
+            Session current = session;
             lock (received)
+            {
+                if (current != null)
+                    tcflush(current.fd, TCIFLUSH);
                 received.Clear();
+            }
         }
 
         /// <summary>Write sends everything before it returns, so nothing waits to be discarded.</summary>

@@ -122,7 +122,8 @@ def main():
     except KeyboardInterrupt:
         pass
     finally:
-        os.remove(args.port)
+        if os.path.islink(args.port) and os.readlink(args.port) == os.ttyname(slave):
+            os.remove(args.port)
 
 
 if __name__ == "__main__":

@@ -14,7 +14,7 @@ namespace DM550_NOLCD.Tests
             "numLWFreq", "numTYear", "numTMonth", "numTDay", "numTHour", "numTMin" };
 
         /// <summary>Every value the window shows: combos, numbers, checks, texts and list cells.</summary>
-        static List<string> Values(Control parent, List<string> values)
+        internal static List<string> Values(Control parent, List<string> values)
         {
             foreach (Control control in parent.Controls)
             {
@@ -37,7 +37,7 @@ namespace DM550_NOLCD.Tests
         }
 
         /// <summary>Moves every setting off its default, within its control's range.</summary>
-        static void ChangeSettings(Control parent)
+        internal static void ChangeSettings(Control parent)
         {
             foreach (Control control in parent.Controls)
             {

@@ -23,6 +23,7 @@ namespace DM550_NOLCD.Tests
         public readonly MainForm Form;
         public readonly List<string> Messages = new List<string>();
         public string NextFile;
+        public string NextPort;
         readonly System.Windows.Forms.Timer dialogs = new System.Windows.Forms.Timer();
 
         public Ui()
@@ -38,9 +39,8 @@ namespace DM550_NOLCD.Tests
         public void Dispose()
         {
             dialogs.Stop();
-            object comm = Get<object>("Comm");
-            if ((bool)comm.GetType().GetProperty("IsOpen").GetValue(comm, null))
-                comm.GetType().GetMethod("Close").Invoke(comm, null);
+            if (PortOpen)
+                Call(Get<object>("Comm"), "Close");
             Form.Dispose();
             Pump(50);
         }
@@ -54,6 +54,12 @@ namespace DM550_NOLCD.Tests
                 {
                     Messages.Add((string)text.GetValue(open));
                     open.Close();
+                }
+                else if (open is FormPort && NextPort != null)
+                {
+                    ((ComboBox)open.Controls[0]).SelectedItem = NextPort;
+                    NextPort = null;
+                    ((Button)open.AcceptButton).PerformClick();
                 }
                 else if (open.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && NextFile != null)
                 {
@@ -172,10 +178,30 @@ namespace DM550_NOLCD.Tests
             Pump(20);
         }
 
+        public bool PortOpen
+        {
+            get { return Get<bool>(Get<object>("Comm"), "IsOpen"); }
+        }
+
+        /// <summary>Runs a radio job from the menu and waits for the port to close, as a user waits for the radio.</summary>
+        public void RadioJob(string item)
+        {
+            Click(item);
+            Until(() => !PortOpen);
+        }
+
         public void Click(string item)
         {
             ((ToolStripItem)Get<object>(item)).PerformClick();
             Pump(20);
+        }
+
+        /// <summary>Picks the port in the port window.</summary>
+        public void UsePort(string port)
+        {
+            NextPort = port;
+            Click("mbtnPort");
+            Assert.Equal(port, Get<System.Windows.Forms.ToolStripStatusLabel>("labCom").Text);
         }
 
         public string Cell(string list, int row, int column)
