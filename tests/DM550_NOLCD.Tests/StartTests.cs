@@ -24,6 +24,10 @@ namespace DM550_NOLCD.Tests
                 Assert.Equal(1750, ui.Get<NumericUpDown>("numTone").Value);
                 Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d$", ui.Get<ToolStripStatusLabel>("labDate").Text);
                 Assert.Equal(ui.Get<ToolStripStatusLabel>("labCom").Text, ui.Get<object>("Comm").GetType().GetProperty("PortName").GetValue(ui.Get<object>("Comm"), null));
+                Assert.True(ui.Get<ToolStripMenuItem>("mbtnCN").Checked);
+                ui.ShowPage(ui.Get<PictureBox>("PIC_CH_EN"));
+                Assert.False(ui.Get<PictureBox>("PIC_CH_EN").Visible);
+                Assert.True(ui.Get<PictureBox>("PIC_CH_CN").Visible);
                 Assert.Empty(ui.Messages);
             }
         }
