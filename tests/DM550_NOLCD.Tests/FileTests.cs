@@ -152,6 +152,24 @@ namespace DM550_NOLCD.Tests
         }
 
         [Fact]
+        public void RadioNameKeepsSixteenGbkBytesAndColourShowsOnTheLabel()
+        {
+            using (Ui ui = new Ui())
+            {
+                TextBox name = ui.Get<TextBox>("txtName");
+                name.Text = "一二三四五六七八九";
+                Assert.Equal("一二三四五六七八", name.Text);
+                name.Text = "ABCDEFGHIJKLMNOPQ";
+                Assert.Equal("ABCDEFGHIJKLMNOP", name.Text);
+
+                Label prompt = ui.Get<Label>("labPromptText");
+                Assert.Equal(System.Drawing.Color.FromArgb(248, 212, 0).ToArgb(), prompt.BackColor.ToArgb());
+                ui.Get<NumericUpDown>("numColor").Value = 0xF800;
+                Assert.Equal(System.Drawing.Color.FromArgb(0, 0, 248).ToArgb(), prompt.BackColor.ToArgb());
+            }
+        }
+
+        [Fact]
         public void OpenRefusesAFileOfAnotherSize()
         {
             using (Ui ui = new Ui())

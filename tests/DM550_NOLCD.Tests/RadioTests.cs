@@ -60,6 +60,7 @@ namespace DM550_NOLCD.Tests
                 ui.Click("mbtnNew");
                 ui.RadioJob("mbtnRead");
                 Assert.Equal(new[] { "写频完成！", "读频完成！" }, ui.Messages);
+                Assert.True(ui.Get<Form>("FormRead").IsDisposed);
                 Assert.Equal(written, FileTests.Values(ui.Form, new List<string>()));
             }
         }
