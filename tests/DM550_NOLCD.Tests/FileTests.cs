@@ -170,6 +170,16 @@ namespace DM550_NOLCD.Tests
         }
 
         [Fact]
+        public void ExitClosesTheWindow()
+        {
+            using (Ui ui = new Ui())
+            {
+                ui.Click("mbtnExit");
+                Assert.True(ui.Form.IsDisposed);
+            }
+        }
+
+        [Fact]
         public void OpenRefusesAFileOfAnotherSize()
         {
             using (Ui ui = new Ui())
