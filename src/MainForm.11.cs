@@ -146,24 +146,16 @@ namespace DM550_NOLCD
         #endregion
 
         #region 读写频密码
-        /// <summary>
-        /// 密码的 12 个字节:密码字符在前,其余为 0xFF(空密码与擦除的对讲机相同)
-        /// </summary>
-        void SetPassword(byte[] buf, string text)
-        {
-            byte[] bytes = gbk.GetBytes(text);
-            for (int i = 0; i < buf.Length; i++)
-                buf[i] = i < bytes.Length ? bytes[i] : (byte)0xFF;
-        }
-
+        // The 12 password bytes: the password's characters, then 0xFF, so an empty password
+        // matches an erased radio.
         private void txtOld_TextChanged(object sender, EventArgs e)
         {
-            SetPassword(bufOld, txtOld.Text);
+            PutText(bufOld, 0, txtOld.Text, 12, 0xFF);
         }
 
         private void txtNew_TextChanged(object sender, EventArgs e)
         {
-            SetPassword(bufNew, txtNew.Text);
+            PutText(bufNew, 0, txtNew.Text, 12, 0xFF);
         }
 
         private void chboxChangePW_CheckedChanged(object sender, EventArgs e)

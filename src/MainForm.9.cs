@@ -79,13 +79,13 @@ namespace DM550_NOLCD
         }
 
         /// <summary>
-        /// 按 GBK 写入文字,不足 len 字节补 0
+        /// 按 GBK 写入文字,不足 len 字节补 fill
         /// </summary>
-        void PutText(byte[] buf, int index, string text, int len)
+        void PutText(byte[] buf, int index, string text, int len, byte fill = 0)
         {
             byte[] bytes = gbk.GetBytes(text);
             for (int i = 0; i < len; i++)
-                buf[index + i] = i < bytes.Length ? bytes[i] : (byte)0;
+                buf[index + i] = i < bytes.Length ? bytes[i] : fill;
         }
 
         static byte Index(ComboBox cbox)
