@@ -106,17 +106,15 @@ namespace DM550_NOLCD
             Session current = session;
             if (current == null)
                 throw new InvalidOperationException("The port is closed.");
-            byte[] data = new byte[count];
-            Array.Copy(buffer, offset, data, 0, count);
-            int done = 0;
-            while (done < count)
+            while (count > 0)
             {
-                byte[] rest = new byte[count - done];
-                Array.Copy(data, done, rest, 0, rest.Length);
-                int n = (int)write(current.fd, rest, (IntPtr)rest.Length);
+                byte[] rest = new byte[count];
+                Array.Copy(buffer, offset, rest, 0, count);
+                int n = (int)write(current.fd, rest, (IntPtr)count);
                 if (n < 0)
                     throw new IOException("Write to '" + PortName + "' failed (errno " + Marshal.GetLastWin32Error() + ").");
-                done += n;
+                offset += n;
+                count -= n;
             }
         }
 
