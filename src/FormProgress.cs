@@ -47,7 +47,7 @@ namespace DM550_NOLCD
 
         void timerProgress_Tick(object sender, EventArgs e)
         {
-            progressBar.Value = Math.Min(Math.Max(progress(), 0), progressBar.Maximum);
+            progressBar.Value = Math.Min(progress(), progressBar.Maximum);
             if (!running())
                 Close();
         }

@@ -129,12 +129,10 @@ namespace DM550_NOLCD
         public void SetTimeWorkInfo(int i)
         {
             int addr = i * 256;
-            ClearSingleTimeWorkList(i);
-            if (bufTime[addr] != 0xFF)
-            {
-                listTime.Items[i].SubItems[2].Text = bufTime[addr].ToString("00") + "/" + bufTime[addr + 1].ToString("00") + "/" +
-                    bufTime[addr + 2].ToString("00") + " " + bufTime[addr + 3].ToString("00") + ":" + bufTime[addr + 4].ToString("00");
-            }
+            // 0xFF at byte 0: no time.
+            listTime.Items[i].SubItems[2].Text = bufTime[addr] == 0xFF ? "" :
+                bufTime[addr].ToString("00") + "/" + bufTime[addr + 1].ToString("00") + "/" +
+                bufTime[addr + 2].ToString("00") + " " + bufTime[addr + 3].ToString("00") + ":" + bufTime[addr + 4].ToString("00");
             int len = 0;
             while (len < 246 && bufTime[addr + 5 + len] != 0 && bufTime[addr + 5 + len] != 0xFF)
                 len++;
