@@ -108,6 +108,7 @@ namespace DM550_NOLCD
                     bufStartPic[(x * 128 + y) * 2 + 1] = (byte)(rValue & 0xff);
                 }
             }
+            bit.Dispose();
         }
 
         private void BtnOpenPIC1_Click(object sender, EventArgs e)
@@ -489,6 +490,7 @@ namespace DM550_NOLCD
                     bufSaverPic[(x * 320 + y) * 2 + 1] = (byte)(rValue & 0xff);
                 }
             }
+            bit.Dispose();
         }
 
         private void BtnOpenPIC2_Click(object sender, EventArgs e)
@@ -763,15 +765,15 @@ namespace DM550_NOLCD
         #endregion
 
         /// <summary>
-        /// Opens the port just for this command. Open throws if the port is already open, which
-        /// lands in the catch.
+        /// Opens the port just for this command, unless it is already open.
         /// </summary>
         private void btnCalTime_Click(object sender, EventArgs e)
         {
             //发送对时参数
             try
             {
-                Comm.Open();
+                if (!Comm.IsOpen)
+                    Comm.Open();
                 Comm.DataReceived -= new System.IO.Ports.SerialDataReceivedEventHandler(Comm_DataReceived);
                 Comm.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(Comm_DataReceived);
                 Comm.Write(bufCalTime, 0, bufCalTime.Length);

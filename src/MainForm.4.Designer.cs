@@ -160,33 +160,8 @@ namespace DM550_NOLCD
             this.cboxRXRecord.FormattingEnabled = true;
             this.cboxRXRecord.IntegralHeight = false;
             this.cboxRXRecord.Items.AddRange(new object[] {
-            "UTC 0",
-            "UTC+1",
-            "UTC+2",
-            "UTC+3",
-            "UTC+3.5",
-            "UTC+4",
-            "UTC+5",
-            "UTC+5.5",
-            "UTC+6",
-            "UTC+7",
-            "UTC+8",
-            "UTC+9",
-            "UTC+10",
-            "UTC+11",
-            "UTC+12",
-            "UTC-1",
-            "UTC-2",
-            "UTC-3",
-            "UTC-4",
-            "UTC-5",
-            "UTC-6",
-            "UTC-7",
-            "UTC-8",
-            "UTC-9",
-            "UTC-10",
-            "UTC-11",
-            "UTC-12"});
+            "关闭",
+            "开启"});
             this.cboxRXRecord.Location = new System.Drawing.Point(750, 25);
             this.cboxRXRecord.Name = "cboxRXRecord";
             this.cboxRXRecord.Size = new System.Drawing.Size(110, 25);

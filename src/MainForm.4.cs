@@ -82,8 +82,8 @@ namespace DM550_NOLCD
                             if (bufRecv[1] == 0x00 && bufRecv[2] == 0x08)
                             {
                                 // The first 12 data bytes of block 8 are checked against bufOld;
-                                // the read goes on when they match or when txtOld holds "707070".
-                                if (!ArrayCompare(bufOld, 0, bufRecv, 3, 12) && txtOld.Text != "707070")
+                                // the read goes on only when they match.
+                                if (!ArrayCompare(bufOld, 0, bufRecv, 3, 12))
                                 {
                                     Comm.DataReceived -= new SerialDataReceivedEventHandler(Comm_DataReceived);
                                     // The end command is sent before closing so the radio leaves
@@ -400,8 +400,8 @@ namespace DM550_NOLCD
                             else if (bufRecv[1] == 0x00 && bufRecv[2] == 0x08)
                             {
                                 // Same password rule as in reading: the first 12 bytes must match
-                                // bufOld unless txtOld holds "707070".
-                                if (!ArrayCompare(bufOld, 0, bufRecv, 3, 12) && txtOld.Text != "707070")
+                                // bufOld.
+                                if (!ArrayCompare(bufOld, 0, bufRecv, 3, 12))
                                 {
                                     Comm.DataReceived -= new SerialDataReceivedEventHandler(Comm_DataReceived);
                                     Comm.Write(bufCmdEnd, 0, bufCmdEnd.Length);

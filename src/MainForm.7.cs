@@ -786,7 +786,7 @@ namespace DM550_NOLCD
             this.numHour4.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.numHour4.Location = new System.Drawing.Point(280, 25);
             this.numHour4.Maximum = new decimal(new int[] {
-            24,
+            23,
             0,
             0,
             0});
@@ -910,7 +910,7 @@ namespace DM550_NOLCD
             this.numHour3.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.numHour3.Location = new System.Drawing.Point(280, 25);
             this.numHour3.Maximum = new decimal(new int[] {
-            24,
+            23,
             0,
             0,
             0});
@@ -1034,7 +1034,7 @@ namespace DM550_NOLCD
             this.numHour2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.numHour2.Location = new System.Drawing.Point(280, 25);
             this.numHour2.Maximum = new decimal(new int[] {
-            24,
+            23,
             0,
             0,
             0});
@@ -1158,7 +1158,7 @@ namespace DM550_NOLCD
             this.numHour1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.numHour1.Location = new System.Drawing.Point(280, 25);
             this.numHour1.Maximum = new decimal(new int[] {
-            24,
+            23,
             0,
             0,
             0});

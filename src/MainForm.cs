@@ -255,7 +255,7 @@ namespace DM550_NOLCD
                 // that table's length or this throws.
                 str = DCS_NO[number]+"N";
             }
-            else if ((Subaudio[0] & 0x30) == 0x30)
+            else if ((Subaudio[0] & 0xf0) == 0x30)
             {
                 str = DCS_NO[number] + "I";
             }

@@ -53,6 +53,13 @@ namespace DM550_NOLCD.Tests
                 ui.Click("mbtnOpen");
                 Assert.Equal("D023I", ui.Cell("listChannel", 0, 3));
                 Assert.Equal("900.01250", ui.Cell("listChannel", 0, 4));
+                // An erased tone (0xFFFF) shows as no tone.
+                byte[] data = File.ReadAllBytes(file);
+                data[4096 + 4] = data[4096 + 5] = 0xFF;
+                File.WriteAllBytes(file, data);
+                ui.NextFile = file;
+                ui.Click("mbtnOpen");
+                Assert.Equal("无", ui.Cell("listChannel", 0, 3));
                 File.Delete(file);
                 Assert.Empty(ui.Messages);
             }

@@ -137,6 +137,7 @@ namespace DM550_NOLCD.Tests
                 Assert.Equal("ABCFFFFFFFFFFFFFFFFFFFFF", ui.Cell("listChannel", 2, 14));
                 ui.List("listChannel").Items[2].SubItems[14].Text = "ABC";
                 Assert.Equal(saved, Values(ui.Form, new List<string>()));
+                Assert.Equal("开启", ui.Get<ComboBox>("cboxRXRecord").Text);
                 ui.ClickRow("listZone", 1, 50);
                 Assert.Equal("CH-0003", ui.Cell("ListZoneChecked", 0, 2));
                 Assert.Equal("中继台", ui.Cell("ListZoneChecked", 1, 2));

@@ -23,6 +23,12 @@ namespace DM550_NOLCD.Tests
                     DateTime sent = DateTime.ParseExact(radio.LastLine.Substring(5), "yyyy-MM-dd HH:mm:ss", null);
                     Assert.InRange(sent, before, DateTime.Now);
                     Assert.Empty(ui.Messages);
+                    // A port that an unanswered job left open is used as it is.
+                    Ui.Call(ui.Get<object>("Comm"), "Open");
+                    calibrate.PerformClick();
+                    ui.Until(() => { lock (radio.Lines) return radio.Lines.FindAll(line => line.StartsWith("time ")).Count == 2; });
+                    Assert.Empty(ui.Messages);
+                    Assert.False(ui.PortOpen);
                 }
                 calibrate.PerformClick();
                 Assert.Equal(new[] { "串口错误！" }, ui.Messages);
@@ -92,10 +98,13 @@ namespace DM550_NOLCD.Tests
                 ui.Type("txtRxFreq", "147");
                 ui.RadioJob("mbtnRead");
                 Assert.Equal("147.00000", ui.Cell("listChannel", 0, 2));
+                ui.Get<TextBox>("txtOld").Text = "707070";
+                ui.RadioJob("mbtnRead");
+                Assert.Equal("147.00000", ui.Cell("listChannel", 0, 2));
                 ui.Get<TextBox>("txtOld").Text = "123456";
                 ui.RadioJob("mbtnRead");
                 Assert.Equal("146.50000", ui.Cell("listChannel", 0, 2));
-                Assert.Equal(new[] { "写频完成！", "密码错误！", "读频完成！" }, ui.Messages);
+                Assert.Equal(new[] { "写频完成！", "密码错误！", "密码错误！", "读频完成！" }, ui.Messages);
             }
         }
 
