@@ -230,8 +230,7 @@ namespace DM550_NOLCD
                     for (int k = 0; k < 5; k++)
                         bufTime[i * 256 + k] = Convert.ToByte(time.Substring(k * 3, 2));
                 }
-                byte[] text = gbk.GetBytes(listTime.Items[i].SubItems[3].Text);
-                Array.Copy(text, 0, bufTime, i * 256 + 5, Math.Min(text.Length, 246));
+                PutText(bufTime, i * 256 + 5, listTime.Items[i].SubItems[3].Text, 246, 0xFF);
             }
 
             bufCFG[16] = Checked(chboxStartPIC);
