@@ -3,7 +3,7 @@
 
 It makes a pseudo-terminal, links it at the given path (default /dev/ttyUSB0), keeps the
 radio's memory in a file (1024-byte blocks, erased to 0xFF when new) and answers the protocol
-that the program speaks (src/MainForm.3.cs, MainForm.4.cs, MainForm.11.cs):
+that the program speaks (src/MainForm.PicturesTime.cs, MainForm.Transfer.cs, MainForm.ReadWrite.cs):
 
   "PROG"                    connect              -> 0x06
   0x52 hi lo sum            read block hi:lo     -> 0x52 hi lo, 1024 bytes, their byte sum
