@@ -212,7 +212,7 @@ namespace DM550_NOLCD
                     // The DCS digits are octal: each character minus '0' is weighted 64, 8 and 1,
                     // so "D023N" gives 0*64+2*8+3 = 19. The fifth character picks the mode: 'I'
                     // sets type 0x3000, anything else 0x2000.
-                    result = ((byte)Subaudio[1] - 0x30) * 64 + ((byte)Subaudio[2] - 0x30) * 8 + ((byte)Subaudio[3] - 0x30);
+                    result = (Subaudio[1] - '0') * 64 + (Subaudio[2] - '0') * 8 + (Subaudio[3] - '0');
                     result &= 0x0fff;
                     if (Subaudio[4] == 'I')
                         result |= 0x3000;
@@ -925,7 +925,7 @@ namespace DM550_NOLCD
         {
             // Any character that is not a hex digit yields 15, the same as 'F'.
             if ((asc >= '0') && (asc <= '9'))
-                return (byte)(asc - 48);
+                return (byte)(asc - '0');
             else if ((asc >= 'A') && (asc <= 'F'))
                 return (byte)(asc - 'A' + 10);
             else if ((asc >= 'a') && (asc <= 'f'))
