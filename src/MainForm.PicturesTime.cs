@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Text;
 using System.Windows.Forms;
 using System.Threading; ////使用执行线程类库
@@ -125,7 +126,7 @@ namespace DM550_NOLCD
                 SourPic = new Bitmap(Pic_Startup_2.Image);
                 // The picture is first scaled to 360x288, which is 160*2+40 by 128*2+32. This is
                 // also the upper limit that the plus button allows.
-                Init1 = new Bitmap(Image.ResizeImage(SourPic, 160 * 2 + 40, 128 * 2 + 32, 0));
+                Init1 = new Bitmap(Image.ResizeImage(SourPic, 160 * 2 + 40, 128 * 2 + 32, InterpolationMode.Default));
                 Pic_Startup_2.Image = Init1;
                 // The crop window restarts at the top-left corner, so the first crop always fits
                 // inside the scaled picture.
@@ -365,7 +366,7 @@ namespace DM550_NOLCD
             // Clamps to the cap. For example, 358 + 5 becomes 360.
             if (width > 340 + 20) width = 340 + 20;
             if (height > 256 + 32) height = 256 + 32;
-            Init1 = new Bitmap(Image.ResizeImage(SourPic, width, height, 0));
+            Init1 = new Bitmap(Image.ResizeImage(SourPic, width, height, InterpolationMode.Default));
             Pic_Startup_2.Image = Init1;//截取后赋值
 
             // The crop is redone at the same origin. The picture only grows, so the old origin
@@ -406,7 +407,7 @@ namespace DM550_NOLCD
             if (height < Pic_Startup.Location.Y + 128)
                 return;
 
-            Init1 = new Bitmap(Image.ResizeImage(SourPic, width, height, 0));
+            Init1 = new Bitmap(Image.ResizeImage(SourPic, width, height, InterpolationMode.Default));
             Pic_Startup_2.Image = Init1;//截取后赋值
 
             Init2 = new Bitmap(Image.Cut(Init1, Pic_Startup.Location.X, Pic_Startup.Location.Y, 160, 128));
@@ -507,7 +508,7 @@ namespace DM550_NOLCD
                 SourPic_2 = new Bitmap(Pic_Saver_2.Image);
                 // Scaled first to 360x480, which is 240*2-120 by 320*2-160. This equals the zoom
                 // cap used by BtnPPlus2.
-                Init1_2 = new Bitmap(Image.ResizeImage(SourPic_2, 240 * 2 - 120, 320 * 2 - 160, 0));
+                Init1_2 = new Bitmap(Image.ResizeImage(SourPic_2, 240 * 2 - 120, 320 * 2 - 160, InterpolationMode.Default));
                 Pic_Saver_2.Image = Init1_2;
 
                 Pic_Saver.SetBounds(0, 0, 240, 320);//设置预览截取控件
@@ -712,7 +713,7 @@ namespace DM550_NOLCD
             }
             if (width > 360) width = 360;
             if (height > 480) height = 480;
-            Init1_2 = new Bitmap(Image.ResizeImage(SourPic_2, width, height, 0));
+            Init1_2 = new Bitmap(Image.ResizeImage(SourPic_2, width, height, InterpolationMode.Default));
             Pic_Saver_2.Image = Init1_2;//截取后赋值
 
             Init2_2 = new Bitmap(Image.Cut(Init1_2, Pic_Saver.Location.X, Pic_Saver.Location.Y, 240, 320));
@@ -747,7 +748,7 @@ namespace DM550_NOLCD
             if (height < Pic_Saver.Location.Y + 320)
                 return;
 
-            Init1_2 = new Bitmap(Image.ResizeImage(SourPic_2, width, height, 0));
+            Init1_2 = new Bitmap(Image.ResizeImage(SourPic_2, width, height, InterpolationMode.Default));
             Pic_Saver_2.Image = Init1_2;//截取后赋值
 
             Init2_2 = new Bitmap(Image.Cut(Init1_2, Pic_Saver.Location.X, Pic_Saver.Location.Y, 240, 320));
