@@ -1006,10 +1006,10 @@ namespace DM550_NOLCD
                     else
                     {
                         // Any non-zero first byte counts as a reply and ends the connect retries.
-                        // RevDateOperation then continues the current mode.
+                        // RecvDataOperation then continues the current mode.
                         flgConnect = false;	//连接标志  0-连接成功
                         cntRecv += Comm.ReceivedBytesThreshold;
-                        RevDateOperation();
+                        RecvDataOperation();
                     }
                 }
                 catch (Exception)

@@ -52,7 +52,7 @@ namespace DM550_NOLCD
         #region 读写频
         /// <summary>
         /// Opens the port and sends the connect command up to three times, as BtnWritePIC1_Click
-        /// does; the radio's answer starts RevDateOperation in the given state.
+        /// does; the radio's answer starts RecvDataOperation in the given state.
         /// </summary>
         bool ConnectRadio(int state)
         {

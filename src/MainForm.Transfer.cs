@@ -20,7 +20,7 @@ namespace DM550_NOLCD
         /// failure path unhooks Comm_DataReceived before closing the port so no further replies are
         /// handled.
         /// </summary>
-        public void RevDateOperation()
+        public void RecvDataOperation()
         {
             int i;
             switch (flgComState)
