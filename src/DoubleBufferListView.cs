@@ -8,10 +8,10 @@ namespace DM550_NOLCD
         public static void DoubleBufferedListView(this ListView lv, bool flag)
         {
             // Runtime type is used, so derived list views also work.
-            Type dgvType = lv.GetType();
+            Type listType = lv.GetType();
             // DoubleBuffered is protected on Control, so reflection is the only way to set it from
             // outside a subclass.
-            System.Reflection.PropertyInfo pi = dgvType.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            System.Reflection.PropertyInfo pi = listType.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             pi.SetValue(lv, flag, null);
         }
     }

@@ -808,19 +808,19 @@ namespace DM550_NOLCD
             }
 
             PositionTimeControl();
-            int len = ListTimeno - 1;
-            numSelectedTime = len;
+            int row = ListTimeno - 1;
+            numSelectedTime = row;
             if (e.X <= 120 + 110)//当点击位置位于时间表中进入
             {
                 try
                 {
                     // Column 2 holds "yy/MM/dd hh:mm", so the fields sit at offsets 0, 3, 6, 9 and
                     // 12. For example, "24/05/01 08:30".
-                    string strYear = listTime.Items[len].SubItems[2].Text.Substring(0, 2);
-                    string strMonth = listTime.Items[len].SubItems[2].Text.Substring(3, 2);
-                    string strDay = listTime.Items[len].SubItems[2].Text.Substring(6, 2);
-                    string strHh = listTime.Items[len].SubItems[2].Text.Substring(9, 2);
-                    string strMm = listTime.Items[len].SubItems[2].Text.Substring(12, 2);
+                    string strYear = listTime.Items[row].SubItems[2].Text.Substring(0, 2);
+                    string strMonth = listTime.Items[row].SubItems[2].Text.Substring(3, 2);
+                    string strDay = listTime.Items[row].SubItems[2].Text.Substring(6, 2);
+                    string strHh = listTime.Items[row].SubItems[2].Text.Substring(9, 2);
+                    string strMm = listTime.Items[row].SubItems[2].Text.Substring(12, 2);
 
                     this.numTYear.Value = Convert.ToDecimal(strYear);
                     this.numTMonth.Value = Convert.ToDecimal(strMonth);
@@ -848,11 +848,11 @@ namespace DM550_NOLCD
             }
             else
             {
-                txtTime.Text = listTime.Items[len].SubItems[3].Text;
+                txtTime.Text = listTime.Items[row].SubItems[3].Text;
                 txtTime.Visible = true;
                 txtTime.Focus();
             }
-            txtDetail.Text = listTime.Items[len].SubItems[3].Text;
+            txtDetail.Text = listTime.Items[row].SubItems[3].Text;
 
         }
         //为避免效果问题  重新鼠标捕获
@@ -863,27 +863,27 @@ namespace DM550_NOLCD
         //当表格控件选中项目发生变化的时候
         private void listTime_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int len = ListTimeno - 1;
-            numSelectedTime = len;
+            int row = ListTimeno - 1;
+            numSelectedTime = row;
             //显示详细内容
-            txtDetail.Text = listTime.Items[len].SubItems[3].Text;
+            txtDetail.Text = listTime.Items[row].SubItems[3].Text;
 
         }
         //数字控制显示状态改变时 对数值进行更新
         private void numTMonth_VisibleChanged(object sender, EventArgs e)
         {
-            int len = ListTimeno - 1;
+            int row = ListTimeno - 1;
             string str1, str2, str3, str4, str5;///临时变量
             //当数字控制控件可视化时  需要将初始控件值进行写入
             if (numTMonth.Visible == true)
             {
                 try
                 {
-                    str1 = listTime.Items[len].SubItems[2].Text.Substring(0, 2);
-                    str2 = listTime.Items[len].SubItems[2].Text.Substring(3, 2);
-                    str3 = listTime.Items[len].SubItems[2].Text.Substring(6, 2);
-                    str4 = listTime.Items[len].SubItems[2].Text.Substring(9, 2);
-                    str5 = listTime.Items[len].SubItems[2].Text.Substring(12, 2);
+                    str1 = listTime.Items[row].SubItems[2].Text.Substring(0, 2);
+                    str2 = listTime.Items[row].SubItems[2].Text.Substring(3, 2);
+                    str3 = listTime.Items[row].SubItems[2].Text.Substring(6, 2);
+                    str4 = listTime.Items[row].SubItems[2].Text.Substring(9, 2);
+                    str5 = listTime.Items[row].SubItems[2].Text.Substring(12, 2);
                     /// 字符串转化为数值字符串
                     this.numTYear.Value = Convert.ToDecimal(str1);
                     this.numTMonth.Value = Convert.ToDecimal(str2);
@@ -909,7 +909,7 @@ namespace DM550_NOLCD
                 str3 = numTDay.Value.ToString("00");
                 str4 = numTHour.Value.ToString("00");
                 str5 = numTMin.Value.ToString("00");
-                listTime.Items[len].SubItems[2].Text = str1 + "/" + str2 + "/" + str3 + " " + str4 + ":" + str5;   //数字变时间
+                listTime.Items[row].SubItems[2].Text = str1 + "/" + str2 + "/" + str3 + " " + str4 + ":" + str5;   //数字变时间
 
             }
         }
@@ -933,16 +933,16 @@ namespace DM550_NOLCD
         //时间表控件状态发生变化时
         private void txtTime_VisibleChanged(object sender, EventArgs e)
         {
-            int len = ListTimeno - 1;
+            int row = ListTimeno - 1;
             if (txtTime.Visible == true)
-                txtTime.Text = listTime.Items[len].SubItems[3].Text;///显示时将表格内容赋值给文本框
+                txtTime.Text = listTime.Items[row].SubItems[3].Text;///显示时将表格内容赋值给文本框
             else
             {
-                listTime.Items[len].SubItems[3].Text = txtTime.Text;
+                listTime.Items[row].SubItems[3].Text = txtTime.Text;
                 // Clearing the text also clears the time, so an entry never has a time without
                 // text.
-                if (listTime.Items[len].SubItems[3].Text == "")
-                    listTime.Items[len].SubItems[2].Text = "";
+                if (listTime.Items[row].SubItems[3].Text == "")
+                    listTime.Items[row].SubItems[2].Text = "";
             }
         }
         //回车键确定文本按下
