@@ -724,7 +724,7 @@ namespace DM550_NOLCD
             HideControl();
 
             // The columns left of X 95 are not editable; a click there only closes editors.
-            if (e.X < 95) // ListZoneno no rename
+            if (e.X < 95)
             {
             }
             else
@@ -749,9 +749,9 @@ namespace DM550_NOLCD
 
             int checkedCount = 0;
 
-            int selCHno = ListZoneno - 1;
+            int zoneno = ListZoneno - 1;
 
-            numSelectZoneList = selCHno;
+            numSelectZoneList = zoneno;
 
             HideControl();
 
@@ -1221,7 +1221,7 @@ namespace DM550_NOLCD
 
         void txtDTMFCode_TextChanged(object sender, EventArgs e)
         {
-            string str; ;
+            string str;
 
             for (int i = 0; i < txtDTMFCode.Text.Length; i++)
             {
